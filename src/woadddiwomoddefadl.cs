@@ -9,7 +9,6 @@ using Ramco.VW.RT.Web.Core;
 
 using Plf.Ramco.WebCallout.Interface;
 
-using Ramco.ServiceBLLDataSet.VW;
 
 namespace woadddiwo_
 {
