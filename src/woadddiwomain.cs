@@ -22,8 +22,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -44,8 +43,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sStringValue = "";
-				return sStringValue;
+				return "";
 			}
 			catch(Exception err)
 			{
@@ -88,8 +86,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				IGlobalVariable ivar = null;
-				return ivar;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -106,11 +103,9 @@ namespace woadddiwo_
 			// The out URL is set before the try so it is assigned even if the body throws. The
 			// default is an empty string, not null.
 			sTargetURL = "";
-			bool returnValue=false;
 			try
 			{
-				returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -125,8 +120,7 @@ namespace woadddiwo_
 			{
 				// The neutral instance count is 1, not 0, so the caller treats each data item as
 				// having a single instance.
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception err)
 			{
@@ -221,8 +215,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception err)
 			{
@@ -252,8 +245,7 @@ namespace woadddiwo_
 				// This returns a boxed true for every context name. GetContextValue_Start, _End
 				// and _ErrHdlr return null instead, so the two paths give callers different
 				// defaults.
-				object objReturnValue = true;
-				return objReturnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -270,8 +262,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				bool returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -284,8 +275,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				bool returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -296,8 +286,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				bool returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -308,8 +297,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				bool returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -447,8 +435,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -460,8 +447,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -473,8 +459,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -489,8 +474,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sStringValue = "";
-				return sStringValue;
+				return "";
 			}
 			catch(Exception err)
 			{
@@ -503,8 +487,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				string sStringValue = "";
-				return sStringValue;
+				return "";
 			}
 			catch(Exception err)
 			{
@@ -518,8 +501,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				string sStringValue = "";
-				return sStringValue;
+				return "";
 			}
 			catch(Exception err)
 			{
@@ -532,8 +514,7 @@ namespace woadddiwo_
 			try
 			{
 				// Returns one instance, matching GetDataItemInstances.
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception err)
 			{
@@ -546,8 +527,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception err)
 			{
@@ -561,8 +541,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception err)
 			{
@@ -614,8 +593,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				IGlobalVariable ivar = null;
-				return ivar;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -633,11 +611,9 @@ namespace woadddiwo_
 			// returns false. Setting it before the try guarantees that, so callers always get an
 			// empty URL rather than an unassigned value.
 			sTargetURL = "";
-			bool returnValue=false;
 			try
 			{
-				returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -651,11 +627,9 @@ namespace woadddiwo_
 		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			sTargetURL = "";
-			bool returnValue=false;
 			try
 			{
-				returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -668,11 +642,9 @@ namespace woadddiwo_
 		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			sTargetURL = "";
-			bool returnValue=false;
 			try
 			{
-				returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -689,11 +661,9 @@ namespace woadddiwo_
 		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
 			sTargetURL = "";
-			bool returnValue=false;
 			try
 			{
-				returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -708,9 +678,7 @@ namespace woadddiwo_
 			sTargetURL = "";
 			 try
 			{
-				bool returnValue=false;
-				returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -726,9 +694,7 @@ namespace woadddiwo_
 			sTargetURL = "";
 			try
 			{
-				bool returnValue=false;
-				returnValue = true;
-				return returnValue;
+				return true;
 			}
 			catch(Exception err)
 			{
@@ -927,8 +893,7 @@ namespace woadddiwo_
 			{
 				// This returns null for every context name, unlike GetContextValue, which returns
 				// true.
-				object objReturnValue = null;
-				return objReturnValue;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -941,8 +906,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				object objReturnValue = null;
-				return objReturnValue;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -956,8 +920,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				object objReturnValue = null;
-				return objReturnValue;
+				return null;
 			}
 			catch(Exception err)
 			{
@@ -1085,8 +1048,7 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception err)
 			{
@@ -1099,8 +1061,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception err)
 			{
@@ -1114,8 +1075,7 @@ namespace woadddiwo_
 			 try
 			{
 
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch(Exception err)
 			{
