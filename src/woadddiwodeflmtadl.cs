@@ -26,9 +26,7 @@ namespace woadddiwo_
 			try
 			{
 				 
-				Ramco.VW.RT.Web.Controls.IControl ctlControl = null;
-				
-				return ctlControl; 
+				return null;
 
 			}
 			catch (Exception exx)
@@ -39,8 +37,7 @@ namespace woadddiwo_
 				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
 				// Wrapping keeps the original stack trace in InnerException. The outer exception's
 				// stack starts at this method.
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -52,15 +49,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				string sDataItemValue = "";
-				
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance + ")","ILBO0005",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -73,8 +67,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -87,8 +80,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -97,15 +89,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-			Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable = null;
-				
-				return GlobalVariable;
+				return null;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")","ILBO0008",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -124,8 +113,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -137,15 +125,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				long nInstance = 1;
-				
-				return nInstance;
+				return 1;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -157,8 +142,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("ep_ui_prf : PreProcess1()","ILBO0011",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 			
@@ -170,8 +154,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("ep_ui_prf : PreProcess2()","ILBO0012",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 			
@@ -183,8 +166,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("ep_ui_prf : PreProcess3()","ILBO0013",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -197,8 +179,7 @@ namespace woadddiwo_
             catch (Exception exx)
             {
                 FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exx.Message);
-                Exception exe = new Exception(exx.Message, exx);
-                throw exe;
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -209,8 +190,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 			
 				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",ex.Message);
-				Exception exe = new Exception (ex.Message, ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 			
@@ -222,8 +202,7 @@ namespace woadddiwo_
 			}catch(Exception ex)
 			{
 				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 			
@@ -231,16 +210,12 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sURL = "";
-
-				 
-				return sURL;
+				return "";
 			}
 			catch(Exception ex){
 
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		
@@ -253,8 +228,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -265,15 +239,12 @@ namespace woadddiwo_
 				// This method returns boxed true for any context name. GetContextValue_Start, _End
 				// and _ErrHdlr return null instead. Callers that test for null will see the two
 				// differently.
-				object ContextValue = true;
-				 
-				return ContextValue;
+				return true;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -290,8 +261,7 @@ namespace woadddiwo_
 			}
 			catch (Exception exx)
 			{
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		
 		}
@@ -305,8 +275,7 @@ namespace woadddiwo_
 			}
 			catch (Exception exx)
 			{
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		
 		}
@@ -320,8 +289,7 @@ namespace woadddiwo_
 			}
 			catch (Exception exx)
 			{
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		
 		}
@@ -335,8 +303,7 @@ namespace woadddiwo_
 			}
 			catch (Exception exx)
 			{
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		
 		}
@@ -350,8 +317,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : InitializeControls()","ILBO0001",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		
 		}
@@ -365,8 +331,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : InitializeControls()","ILBO0001",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 
 		}
@@ -385,8 +350,7 @@ namespace woadddiwo_
 			catch (Exception exe)
 			{
 				FillMessageObject("woadddiwodeflmtadl : InitializeControls()","ILBO0001",exe.Message);
-				Exception pssErr = new Exception (exe.Message, exe);
-				throw pssErr;
+				throw new Exception(exe.Message, exe);
 			}
 	
 		}
@@ -401,8 +365,7 @@ namespace woadddiwo_
 			{
 
 				FillMessageObject("woadddiwodeflmtadl : ResetControls()","ILBO0002",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -416,8 +379,7 @@ namespace woadddiwo_
 			{
 
 				FillMessageObject("woadddiwodeflmtadl : ResetControls()","ILBO0002",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -431,8 +393,7 @@ namespace woadddiwo_
 			{
 
 				FillMessageObject("woadddiwodeflmtadl : ResetControls()","ILBO0002",exe.Message);
-				Exception psserr = new Exception (exe.Message, exe);
-				throw psserr;
+				throw new Exception(exe.Message, exe);
 			}
 		}
 		
@@ -445,8 +406,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : AddViewInfo()","ILBO0003",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -459,8 +419,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : AddViewInfo()","ILBO0003",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -473,8 +432,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : AddViewInfo()","ILBO0003",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -487,8 +445,7 @@ namespace woadddiwo_
 			catch (Exception exe)
 			{
 				FillMessageObject("woadddiwodeflmtadl : AddViewInfo()","ILBO0003",exe.Message);
-				Exception psserr = new Exception (exe.Message, exe);
-				throw psserr;
+				throw new Exception(exe.Message, exe);
 			}
 		}
 
@@ -497,15 +454,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				Ramco.VW.RT.Web.Controls.IControl ctlControl = null;
-				 
-				return ctlControl;
+				return null;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -514,15 +468,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				Ramco.VW.RT.Web.Controls.IControl ctlControl = null;
-				 
-				return ctlControl;
+				return null;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -531,15 +482,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				Ramco.VW.RT.Web.Controls.IControl ctlControl = null;
-				 
-				return ctlControl;
+				return null;
 			}
 			catch (Exception exe)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",exe.Message);
-				Exception psserr = new Exception (exe.Message, exe);
-				throw psserr;
+				throw new Exception(exe.Message, exe);
 			}
 		}
 
@@ -547,16 +495,12 @@ namespace woadddiwo_
         {   
 			try
 			{
-				string sDataItemValue = "";
-				 
-				 
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance + ")","ILBO0005",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -564,16 +508,12 @@ namespace woadddiwo_
         {   
 			try
 			{
-				string sDataItemValue = "";
-				 
-				 
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance + ")","ILBO0005",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -581,16 +521,12 @@ namespace woadddiwo_
         {   
 			try
 			{
-				string sDataItemValue = "";
-				 
-				 
-				return sDataItemValue;
+				return "";
 			}
 			catch (Exception exe)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")","ILBO0005",exe.Message);
-				Exception psserr = new Exception (exe.Message, exe);
-				throw psserr;
+				throw new Exception(exe.Message, exe);
 			}
 		}
 
@@ -599,15 +535,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				long nInstance = 1;
-				
-				return nInstance;
+				return 1;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -616,15 +549,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				long nInstance = 1;
-				
-				return nInstance;
+				return 1;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -633,15 +563,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-				long nInstance = 1;
-				
-				return nInstance;
+				return 1;
 			}
 			catch (Exception exe)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006",exe.Message);
-				Exception psserr = new Exception (exe.Message, exe);
-				throw psserr;
+				throw new Exception(exe.Message, exe);
 			}
 		}
 
@@ -654,8 +581,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -668,8 +594,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -682,8 +607,7 @@ namespace woadddiwo_
 			catch (Exception exe)
 			{
 				FillMessageObject("woadddiwodeflmtadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007",exe.Message);
-				Exception psserr = new Exception (exe.Message, exe);
-				throw psserr;
+				throw new Exception(exe.Message, exe);
 			}
 		}
 
@@ -692,15 +616,12 @@ namespace woadddiwo_
 			try
 			{
 				 
-			Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable = null;
-				
-				return GlobalVariable;
+				return null;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetVariable(sVariable = \"" + sVariable + "\")","ILBO0008",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 		
@@ -814,8 +735,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -832,8 +752,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -846,8 +765,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -860,8 +778,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -873,8 +790,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess1()","ILBO0011",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -886,8 +802,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess1()","ILBO0011",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -899,8 +814,7 @@ namespace woadddiwo_
 			}catch(Exception exe){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess1()","ILBO0011",exe.Message);
-				Exception exx = new Exception (exe.Message,exe);
-				throw exx;
+				throw new Exception(exe.Message, exe);
 			}
 		}
 			
@@ -912,8 +826,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess2()","ILBO0012",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -925,8 +838,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess1()","ILBO0011",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -938,8 +850,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess2()","ILBO0012",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -951,8 +862,7 @@ namespace woadddiwo_
 			}catch(Exception exx){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess2()","ILBO0012",exx.Message);
-				Exception exe = new Exception (exx.Message,exx);
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 			
@@ -964,8 +874,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess3()","ILBO0013",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -977,8 +886,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess1()","ILBO0011",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -990,8 +898,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess3()","ILBO0013",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -1003,8 +910,7 @@ namespace woadddiwo_
 			}catch(Exception exx){
 
 				FillMessageObject("woadddiwodeflmtadl : PreProcess3()","ILBO0013",exx.Message);
-				Exception exe = new Exception (exx.Message,exx);
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -1015,15 +921,12 @@ namespace woadddiwo_
         {   
 			try
 			{
-				object ContextValue = null;
-				 
-				return ContextValue;
+				return null;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -1031,15 +934,12 @@ namespace woadddiwo_
         {   
 			try
 			{
-				object ContextValue = null;
-				 
-				return ContextValue;
+				return null;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -1047,15 +947,12 @@ namespace woadddiwo_
         {   
 			try
 			{
-				object ContextValue = null;
-				 
-				return ContextValue;
+				return null;
 			}
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -1068,8 +965,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -1082,8 +978,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -1096,8 +991,7 @@ namespace woadddiwo_
 			catch (Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015",exx.Message);
-				Exception exe = new Exception (exx.Message,exx );
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -1108,8 +1002,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 			
 				FillMessageObject("woadddiwodeflmtadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",ex.Message);
-				Exception exe = new Exception (ex.Message, ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -1120,8 +1013,7 @@ namespace woadddiwo_
 			}catch(Exception ex){
 			
 				FillMessageObject("woadddiwodeflmtadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",ex.Message);
-				Exception exe = new Exception (ex.Message, ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 			
@@ -1132,8 +1024,7 @@ namespace woadddiwo_
 			}catch(Exception exx){
 			
 				FillMessageObject("woadddiwodeflmtadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
-				Exception exe = new Exception (exx.Message, exx);
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 			
@@ -1148,8 +1039,7 @@ namespace woadddiwo_
 			}catch(Exception ex)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -1161,8 +1051,7 @@ namespace woadddiwo_
 			}catch(Exception ex)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -1174,8 +1063,7 @@ namespace woadddiwo_
 			}catch(Exception exx)
 			{
 				FillMessageObject("woadddiwodeflmtadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
-				Exception exe = new Exception (exx.Message,exx);
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 			
@@ -1183,16 +1071,12 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sURL = "";
-
-				 
-				return sURL;
+				return "";
 			}
 			catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 			
@@ -1200,16 +1084,12 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sURL = "";
-
-				 
-				return sURL;
+				return "";
 			}
 			catch(Exception ex){
 
 				FillMessageObject("woadddiwodeflmtadl : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018",ex.Message);
-				Exception exe = new Exception (ex.Message,ex);
-				throw exe;
+				throw new Exception(ex.Message, ex);
 			}
 		}
 			
@@ -1217,16 +1097,12 @@ namespace woadddiwo_
 		{
 			try
 			{
-				string sURL = "";
-
-				 
-				return sURL;
+				return "";
 			}
 			catch(Exception exx){
 
 				FillMessageObject("woadddiwodeflmtadl : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018",exx.Message);
-				Exception exe = new Exception (exx.Message,exx);
-				throw exe;
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
