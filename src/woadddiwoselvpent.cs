@@ -36,9 +36,9 @@ namespace woadddiwo_
 		/// <summary>
 		/// Get UI Control object attribute value from screen
 		/// </summary>
-		/// <param name="std::string">LinkID</param>
-		/// <param name="std::string">DataItemName</param>
-		/// <param name="std::double">Instance</param>
+		/// <param name="sLinkID">LinkID</param>
+		/// <param name="sDataItemName">DataItemName</param>
+		/// <param name="nInstance">Instance</param>
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
 		{ 
 			try
@@ -56,10 +56,10 @@ namespace woadddiwo_
 		/// <summary>
 		/// Sets UI Control object attribute value to screen
 		/// </summary>
-		/// <param name="std::string">LinkID</param>
-		/// <param name="std::string">DataItemName</param>
-		/// <param name="std::double">Instance</param>
-		/// <param name="std::string">Value</param>
+		/// <param name="sLinkID">LinkID</param>
+		/// <param name="sDataItemName">DataItemName</param>
+		/// <param name="nInstance">Instance</param>
+		/// <param name="sValue">Value</param>
 		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
 		{ 
 			// This is an empty body, so values set through this method are discarded.
@@ -76,8 +76,8 @@ namespace woadddiwo_
 		/// <summary>
 		/// Update Screen XML with the current screen status
 		/// </summary>
-		/// <param name="std::string">TabName</param>
-		/// <param name="System::Xml::XmlNode">ScreenInfo</param>
+		/// <param name="sTabName">TabName</param>
+		/// <param name="nodeScreenInfo">ScreenInfo</param>
 		public void UpdateScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
 		{ 
 			try
@@ -95,7 +95,7 @@ namespace woadddiwo_
 		/// <summary>
 		/// Get global variable
 		/// </summary>
-		/// <param name="std::string">Variable</param>
+		/// <param name="sVariable">Variable</param>
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable  GetVariable(string sVariable)
 		{ 
 			try
@@ -112,10 +112,10 @@ namespace woadddiwo_
 		/// <summary>
 		/// Perform Task for services attached to scrren events
 		/// </summary>
-		/// <param name="std::string">ControlID</param>
-		/// <param name="std::string">EventName</param>
-		/// <param name="std::string">EventDetails</param>
-		/// <param name="std::string">TargetURL</param>
+		/// <param name="sControlID">ControlID</param>
+		/// <param name="sEventName">EventName</param>
+		/// <param name="sEventDetails">EventDetails</param>
+		/// <param name="sTargetURL">TargetURL</param>
 		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
 		{ 
 			 // sTargetURL is assigned before the try so it is definitely set on every exit. An
@@ -135,8 +135,8 @@ namespace woadddiwo_
 		/// <summary>
 		/// Get number of instances of a data item
 		/// </summary>
-		/// <param name="std::string">LinkID</param>
-		/// <param name="std::string">DataItemName</param>
+		/// <param name="sLinkID">LinkID</param>
+		/// <param name="sDataItemName">DataItemName</param>
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{ 
 			try
@@ -219,8 +219,8 @@ namespace woadddiwo_
 		/// <summary>
 		/// Get Screen data (ALL/header/control)
 		/// </summary>
-		/// <param name="std::string">TabName</param>
-		/// <param name="System::Xml::XmlNode">ScreenInfo</param>
+		/// <param name="sTabName">TabName</param>
+		/// <param name="nodeScreenInfo">ScreenInfo</param>
 		public void GetScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
 		{ 
 			try
@@ -238,9 +238,9 @@ namespace woadddiwo_
 		/// <summary>
 		/// Get task data for the screen
 		/// </summary>
-		/// <param name="std::string">TabName</param>
-		/// <param name="std::string">TaskName</param>
-		/// <param name="System::Xml::XmlNode">ScreenInfo</param>
+		/// <param name="sTabName">TabName</param>
+		/// <param name="sTaskName">TaskName</param>
+		/// <param name="nodeScreenInfo">ScreenInfo</param>
 		public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
 		{ 
 			try
@@ -258,7 +258,7 @@ namespace woadddiwo_
 		/// <summary>
 		/// Get UI URL specific to Tab name
 		/// </summary>
-		/// <param name="std::string">TabName</param>
+		/// <param name="sTabName">TabName</param>
 		public string  GetDisplayURL(string sTabName)
 		{ 
 			try
