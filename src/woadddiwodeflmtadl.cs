@@ -1172,7 +1172,7 @@ namespace woadddiwo_
 				// string, then "5". That order differs from this method's own parameter order.
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception exx)
+			catch (Exception)
 			{
 			}
 		}
