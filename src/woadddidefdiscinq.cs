@@ -47,7 +47,7 @@ namespace woadddiwo_
                 // Looks up the session's message list through the "SessionManager" entry of the
                 // current ASP.NET session, so this needs an active HTTP request with session
                 // state.
-                IMessage iMsg = (IMessage)((ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"]).GetMessageObject();
+                IMessage iMsg = ((ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"]).GetMessageObject();
                 // Records the error code, text and method label; the trailing arguments are passed
                 // as they stand.
                 iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
